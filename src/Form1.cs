@@ -92,7 +92,6 @@ namespace Ultra_Starfield
 				InitializeComponent();
 
 				timer1.Tick += Timer1_Tick;
-				timer1.Interval = Variables.TimerInterval;
 
 				// Initialize lists with placeholder values
 				InitializeLists();
@@ -104,6 +103,7 @@ namespace Ultra_Starfield
 				// Settings are read after the lists are sized, so the saved StarCount changes only
 				// how many slots are used, not how many exist.
 				ReadVariables("ultra_starfield_settings.xml");
+				timer1.Interval = Variables.TimerInterval;
 
 				// Apply global settings
 				PictureBox1.BackColor = Color.FromArgb(255, Variables.PictureBoxBackgroundColorR, Variables.PictureBoxBackgroundColorG, Variables.PictureBoxBackgroundColorB);

@@ -176,6 +176,23 @@ namespace Starfield.Tests
 		}
 
 		[Fact]
+		public void ANewForm1TicksAtTheSavedTimerInterval()
+		{
+			Form1.Variables.TimerInterval = 20;
+			Form1.WriteVariables("ultra_starfield_settings.xml");
+			Form1.Variables.TimerInterval = 40;
+
+			try
+			{
+				Assert.Equal(20, NewForm1().timer1.Interval);
+			}
+			finally
+			{
+				File.Delete("ultra_starfield_settings.xml");
+			}
+		}
+
+		[Fact]
 		public void ReadingAMissingFileLeavesTheValuesAsTheyAre()
 		{
 			Form1.Variables.StarCount = 1234;
