@@ -1,5 +1,5 @@
 using System.Drawing;
-using System.Reflection;
+using System.Linq;
 using System.Windows.Forms;
 using Ultra_Starfield;
 using Xunit;
@@ -134,7 +134,7 @@ namespace Starfield.Tests
 
 			Find<Button>(options, button).PerformClick();
 
-			var opened = (Form)typeof(FormTest).GetMethod("OpenForm", BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(window).Invoke(null, null);
+			var opened = Application.OpenForms.Cast<Form>().Single(f => f.GetType() == window);
 			Assert.True(opened.Visible);
 			Assert.False(opened.Modal);
 			Assert.Contains(text, opened.Controls[0].Text);
