@@ -455,8 +455,11 @@ namespace Ultra_Starfield
 							// zero length is not drawn.
 							if (CometTailStartPoint != CometTailEndPoint)
 							{
-								Pen p = new Pen(new LinearGradientBrush(CometTailStartPoint, CometTailEndPoint, (Color.FromArgb((int)starsZ[i], 255, 32, 32)), (Color.FromArgb((int)starsZ[i], 255, 255, 0))), Convert.ToSingle(Variables.CometTailWidth));
-								e.Graphics.DrawLine(p, Convert.ToInt32(x), Convert.ToInt32(y), CometTailEndPointX, CometTailEndPointY);
+								using (LinearGradientBrush tailBrush = new LinearGradientBrush(CometTailStartPoint, CometTailEndPoint, (Color.FromArgb((int)starsZ[i], 255, 32, 32)), (Color.FromArgb((int)starsZ[i], 255, 255, 0))))
+								using (Pen p = new Pen(tailBrush, Convert.ToSingle(Variables.CometTailWidth)))
+								{
+									e.Graphics.DrawLine(p, Convert.ToInt32(x), Convert.ToInt32(y), CometTailEndPointX, CometTailEndPointY);
+								}
 
 								// Second segment of the tail
 								float x2 = CometTailEndPointX;
@@ -472,8 +475,11 @@ namespace Ultra_Starfield
 
 								if (CometTailStartPoint != CometTailEndPoint)
 								{
-									Pen p2 = new Pen(new LinearGradientBrush(CometTailStartPoint, CometTailEndPoint, (Color.FromArgb((int)starsZ[i], 64, 255, 128)), (Color.FromArgb((int)starsZ[i], 0, 64, 255))), Convert.ToSingle(Variables.CometTailWidth));
-									e.Graphics.DrawLine(p2, x2, y2, CometTailEndPointX, CometTailEndPointY);
+									using (LinearGradientBrush tailBrush2 = new LinearGradientBrush(CometTailStartPoint, CometTailEndPoint, (Color.FromArgb((int)starsZ[i], 64, 255, 128)), (Color.FromArgb((int)starsZ[i], 0, 64, 255))))
+									using (Pen p2 = new Pen(tailBrush2, Convert.ToSingle(Variables.CometTailWidth)))
+									{
+										e.Graphics.DrawLine(p2, x2, y2, CometTailEndPointX, CometTailEndPointY);
+									}
 								}
 							}
 						}
@@ -491,8 +497,11 @@ namespace Ultra_Starfield
 
 							if (CometTailStartPoint != CometTailEndPoint)
 							{
-								Pen p = new Pen(new LinearGradientBrush(CometTailStartPoint, CometTailEndPoint, (Color.FromArgb((int)starsZ[i], (int)starsR[i], (int)starsG[i], (int)starsB[i])), (Color.FromArgb((int)(starsZ[i] * 0.8), (int)(starsR[i] * 0.1), (int)(starsG[i] * 0.1), (int)(starsB[i] * 0.1)))), Convert.ToSingle(Variables.CometTailWidth));
-								e.Graphics.DrawLine(p, Convert.ToInt32(x), Convert.ToInt32(y), CometTailEndPointX, CometTailEndPointY);
+								using (LinearGradientBrush tailBrush = new LinearGradientBrush(CometTailStartPoint, CometTailEndPoint, (Color.FromArgb((int)starsZ[i], (int)starsR[i], (int)starsG[i], (int)starsB[i])), (Color.FromArgb((int)(starsZ[i] * 0.8), (int)(starsR[i] * 0.1), (int)(starsG[i] * 0.1), (int)(starsB[i] * 0.1)))))
+								using (Pen p = new Pen(tailBrush, Convert.ToSingle(Variables.CometTailWidth)))
+								{
+									e.Graphics.DrawLine(p, Convert.ToInt32(x), Convert.ToInt32(y), CometTailEndPointX, CometTailEndPointY);
+								}
 							}
 						}
 					}
