@@ -592,9 +592,7 @@ namespace Ultra_Starfield
 
 				else if (keyData == (Keys.Control | Keys.O))
 				{
-					// This object is created but never shown; only the right-click path displays
-					// the options window.
-					_ = new frmOptions(timer1, PictureBox1);
+					new frmOptions(timer1, PictureBox1) { TopMost = true }.Show();
 					return true;
 				}
 
