@@ -103,13 +103,13 @@ namespace Ultra_Starfield
                 TrackBarBrightnessIncreaseRate.Value = SetLogarithmicSlider(Form1.Variables.StarAlphaIncreasePerStep, 0.01, 10);
                 labelBrightnessIncreaseRate.Text = (TrackBarBrightnessIncreaseRate.Value + 1).ToString();
 
-                // Tail length is shown as length × 10, so 0.2 from Star Trek Mode puts the slider
-                // at 2.
-                TrackBarCometTailLength.Value = (int)(Form1.Variables.CometTailLength * 10);
-                labelCometTailLength.Text = Convert.ToInt32(Form1.Variables.CometTailLength * 10).ToString();
+                // Tail length uses the same 0.1..1 log scale as its Scroll handler, so 0.2 from Star
+                // Trek Mode puts the slider at 3.
+                TrackBarCometTailLength.Value = SetLogarithmicSlider(Form1.Variables.CometTailLength, 0.1, 1);
+                labelCometTailLength.Text = (TrackBarCometTailLength.Value + 1).ToString();
 
                 TrackBarCometTailWidth.Value = Form1.Variables.CometTailWidth;
-                labelCometTailWidth.Text = Form1.Variables.CometTailWidth.ToString();
+                labelCometTailWidth.Text = (TrackBarCometTailWidth.Value + 1).ToString();
 
                 // Inverse of the mapping in TrackBarMasterClockFrequency_Scroll: 40 ms gives 12 −
                 // 4 − 1 = 7. Integer division drops any remainder below 10 ms. An interval above
