@@ -11,8 +11,8 @@ using System.Xml;
 namespace Ultra_Starfield
 {
 	/// <summary>
-	/// Stars are kept in parallel lists indexed by slot. Positions are screen fractions, starsZ
-	/// holds the alpha, and only the first StarCount slots are advanced and drawn.
+	/// Stars are kept in parallel lists indexed by slot. Positions are screen fractions, and only
+	/// the first StarCount slots are advanced and drawn.
 	/// </summary>
 	public class Form1 : Form
 	{
@@ -76,7 +76,7 @@ namespace Ultra_Starfield
 		public double size = 1;
 		public int TimerCount;
 
-		private List<double> starsZ = new List<double>();
+		private List<double> starsAlpha = new List<double>();
 		private List<double> starsR = new List<double>();
 		private List<double> starsG = new List<double>();
 		private List<double> starsB = new List<double>();
@@ -131,7 +131,7 @@ namespace Ultra_Starfield
 					// MakeNewStar on the first tick.
 					StarCoordinateX_List.Add(0);
 					StarCoordinateY_List.Add(0);
-					starsZ.Add(0);
+					starsAlpha.Add(0);
 					starsR.Add(0);
 					starsG.Add(0);
 					starsB.Add(0);
@@ -200,7 +200,7 @@ namespace Ultra_Starfield
 					// Alpha and size grow with the square of speed * 100, so fast stars brighten
 					// and swell much sooner. Speed 0.03 with StarAlphaIncreasePerStep 0.15 adds 3
 					// * 3 * 0.15 = 1.35 alpha per step.
-					starsZ[i] = starsZ[i] + (Variables.StarAlphaIncreasePerStep * Math.Pow(starsSpeed[i] * 100, 2));
+					starsAlpha[i] = starsAlpha[i] + (Variables.StarAlphaIncreasePerStep * Math.Pow(starsSpeed[i] * 100, 2));
 					starsSize[i] = starsSize[i] + (Variables.StarSizeIncreasePerStep * Math.Pow(starsSpeed[i] * 100, 2));
 
 					if (Variables.CometTails)
@@ -329,7 +329,7 @@ namespace Ultra_Starfield
 				y = (rand.NextDouble() * 0.4) + 0.3;
 				StarCoordinateX_List[i] = x;
 				StarCoordinateY_List[i] = y;
-				starsZ[i] = Variables.StarStartingAlpha;
+				starsAlpha[i] = Variables.StarStartingAlpha;
 
 				// Give the star a random speed
 
@@ -426,12 +426,12 @@ namespace Ultra_Starfield
 
 					// The alpha keeps growing every step, so it is clamped here because
 					// Color.FromArgb only accepts 0 to 255.
-					if (starsZ[i] >= 255)
+					if (starsAlpha[i] >= 255)
 					{
-						starsZ[i] = 255;
+						starsAlpha[i] = 255;
 					}
 
-					Color starcolor = Color.FromArgb((int)starsZ[i], (int)starsR[i], (int)starsG[i], (int)starsB[i]);
+					Color starcolor = Color.FromArgb((int)starsAlpha[i], (int)starsR[i], (int)starsG[i], (int)starsB[i]);
 
 					using (SolidBrush b = new SolidBrush(starcolor))
 					{
@@ -455,7 +455,7 @@ namespace Ultra_Starfield
 							// zero length is not drawn.
 							if (CometTailStartPoint != CometTailEndPoint)
 							{
-								using (LinearGradientBrush tailBrush = new LinearGradientBrush(CometTailStartPoint, CometTailEndPoint, (Color.FromArgb((int)starsZ[i], 255, 32, 32)), (Color.FromArgb((int)starsZ[i], 255, 255, 0))))
+								using (LinearGradientBrush tailBrush = new LinearGradientBrush(CometTailStartPoint, CometTailEndPoint, (Color.FromArgb((int)starsAlpha[i], 255, 32, 32)), (Color.FromArgb((int)starsAlpha[i], 255, 255, 0))))
 								using (Pen p = new Pen(tailBrush, Convert.ToSingle(Variables.CometTailWidth)))
 								{
 									e.Graphics.DrawLine(p, Convert.ToInt32(x), Convert.ToInt32(y), CometTailEndPointX, CometTailEndPointY);
@@ -475,7 +475,7 @@ namespace Ultra_Starfield
 
 								if (CometTailStartPoint != CometTailEndPoint)
 								{
-									using (LinearGradientBrush tailBrush2 = new LinearGradientBrush(CometTailStartPoint, CometTailEndPoint, (Color.FromArgb((int)starsZ[i], 64, 255, 128)), (Color.FromArgb((int)starsZ[i], 0, 64, 255))))
+									using (LinearGradientBrush tailBrush2 = new LinearGradientBrush(CometTailStartPoint, CometTailEndPoint, (Color.FromArgb((int)starsAlpha[i], 64, 255, 128)), (Color.FromArgb((int)starsAlpha[i], 0, 64, 255))))
 									using (Pen p2 = new Pen(tailBrush2, Convert.ToSingle(Variables.CometTailWidth)))
 									{
 										e.Graphics.DrawLine(p2, x2, y2, CometTailEndPointX, CometTailEndPointY);
@@ -497,7 +497,7 @@ namespace Ultra_Starfield
 
 							if (CometTailStartPoint != CometTailEndPoint)
 							{
-								using (LinearGradientBrush tailBrush = new LinearGradientBrush(CometTailStartPoint, CometTailEndPoint, (Color.FromArgb((int)starsZ[i], (int)starsR[i], (int)starsG[i], (int)starsB[i])), (Color.FromArgb((int)(starsZ[i] * 0.8), (int)(starsR[i] * 0.1), (int)(starsG[i] * 0.1), (int)(starsB[i] * 0.1)))))
+								using (LinearGradientBrush tailBrush = new LinearGradientBrush(CometTailStartPoint, CometTailEndPoint, (Color.FromArgb((int)starsAlpha[i], (int)starsR[i], (int)starsG[i], (int)starsB[i])), (Color.FromArgb((int)(starsAlpha[i] * 0.8), (int)(starsR[i] * 0.1), (int)(starsG[i] * 0.1), (int)(starsB[i] * 0.1)))))
 								using (Pen p = new Pen(tailBrush, Convert.ToSingle(Variables.CometTailWidth)))
 								{
 									e.Graphics.DrawLine(p, Convert.ToInt32(x), Convert.ToInt32(y), CometTailEndPointX, CometTailEndPointY);

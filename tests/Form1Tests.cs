@@ -47,13 +47,13 @@ namespace Starfield.Tests
 			x[0] = 0.6;
 			y[0] = 0.4;
 			List(form, "starsSpeed")[0] = 0.03;
-			List(form, "starsZ")[0] = 10;
+			List(form, "starsAlpha")[0] = 10;
 
 			form.AdvanceStars();
 
 			Assert.Equal(0.6015, x[0], 10);
 			Assert.Equal(0.3985, y[0], 10);
-			Assert.Equal(11.35, List(form, "starsZ")[0], 10);
+			Assert.Equal(11.35, List(form, "starsAlpha")[0], 10);
 		}
 
 		[Fact]
