@@ -448,15 +448,15 @@ namespace Ultra_Starfield
 							GetCometTailEndPoint(x, y, ScreenCenterX, ScreenCenterY, cometTailLengthX, cometTailLengthY);
 							CometTailStartPoint.X = Convert.ToInt32(x);
 							CometTailStartPoint.Y = Convert.ToInt32(y);
-							CometTailEndPoint.X = Convert.ToInt32(CometTailEndPointX);
-							CometTailEndPoint.Y = Convert.ToInt32(CometTailEndPointY);
+							CometTailEndPoint.X = CometTailEndPointX;
+							CometTailEndPoint.Y = CometTailEndPointY;
 
 							// A gradient brush needs two distinct points, so a tail that rounds to
 							// zero length is not drawn.
 							if (CometTailStartPoint != CometTailEndPoint)
 							{
-								using (LinearGradientBrush tailBrush = new LinearGradientBrush(CometTailStartPoint, CometTailEndPoint, (Color.FromArgb((int)starsAlpha[i], 255, 32, 32)), (Color.FromArgb((int)starsAlpha[i], 255, 255, 0))))
-								using (Pen p = new Pen(tailBrush, Convert.ToSingle(Variables.CometTailWidth)))
+								using (LinearGradientBrush tailBrush = new LinearGradientBrush(CometTailStartPoint, CometTailEndPoint, Color.FromArgb((int)starsAlpha[i], 255, 32, 32), Color.FromArgb((int)starsAlpha[i], 255, 255, 0)))
+								using (Pen p = new Pen(tailBrush, Variables.CometTailWidth))
 								{
 									e.Graphics.DrawLine(p, Convert.ToInt32(x), Convert.ToInt32(y), CometTailEndPointX, CometTailEndPointY);
 								}
@@ -470,13 +470,13 @@ namespace Ultra_Starfield
 								// This overwrites CometTailEndPointX and Y, which is why the first
 								// end point was saved in x2 and y2 just above.
 								GetCometTailEndPoint(x, y, ScreenCenterX, ScreenCenterY, cometTailLengthX, cometTailLengthY);
-								CometTailEndPoint.X = Convert.ToInt32(CometTailEndPointX);
-								CometTailEndPoint.Y = Convert.ToInt32(CometTailEndPointY);
+								CometTailEndPoint.X = CometTailEndPointX;
+								CometTailEndPoint.Y = CometTailEndPointY;
 
 								if (CometTailStartPoint != CometTailEndPoint)
 								{
-									using (LinearGradientBrush tailBrush2 = new LinearGradientBrush(CometTailStartPoint, CometTailEndPoint, (Color.FromArgb((int)starsAlpha[i], 64, 255, 128)), (Color.FromArgb((int)starsAlpha[i], 0, 64, 255))))
-									using (Pen p2 = new Pen(tailBrush2, Convert.ToSingle(Variables.CometTailWidth)))
+									using (LinearGradientBrush tailBrush2 = new LinearGradientBrush(CometTailStartPoint, CometTailEndPoint, Color.FromArgb((int)starsAlpha[i], 64, 255, 128), Color.FromArgb((int)starsAlpha[i], 0, 64, 255)))
+									using (Pen p2 = new Pen(tailBrush2, Variables.CometTailWidth))
 									{
 										e.Graphics.DrawLine(p2, x2, y2, CometTailEndPointX, CometTailEndPointY);
 									}
@@ -492,13 +492,13 @@ namespace Ultra_Starfield
 							GetCometTailEndPoint(x, y, ScreenCenterX, ScreenCenterY, cometTailLengthX, cometTailLengthY);
 							CometTailStartPoint.X = Convert.ToInt32(x);
 							CometTailStartPoint.Y = Convert.ToInt32(y);
-							CometTailEndPoint.X = Convert.ToInt32(CometTailEndPointX);
-							CometTailEndPoint.Y = Convert.ToInt32(CometTailEndPointY);
+							CometTailEndPoint.X = CometTailEndPointX;
+							CometTailEndPoint.Y = CometTailEndPointY;
 
 							if (CometTailStartPoint != CometTailEndPoint)
 							{
-								using (LinearGradientBrush tailBrush = new LinearGradientBrush(CometTailStartPoint, CometTailEndPoint, (Color.FromArgb((int)starsAlpha[i], (int)starsR[i], (int)starsG[i], (int)starsB[i])), (Color.FromArgb((int)(starsAlpha[i] * 0.8), (int)(starsR[i] * 0.1), (int)(starsG[i] * 0.1), (int)(starsB[i] * 0.1)))))
-								using (Pen p = new Pen(tailBrush, Convert.ToSingle(Variables.CometTailWidth)))
+								using (LinearGradientBrush tailBrush = new LinearGradientBrush(CometTailStartPoint, CometTailEndPoint, Color.FromArgb((int)starsAlpha[i], (int)starsR[i], (int)starsG[i], (int)starsB[i]), Color.FromArgb((int)(starsAlpha[i] * 0.8), (int)(starsR[i] * 0.1), (int)(starsG[i] * 0.1), (int)(starsB[i] * 0.1))))
+								using (Pen p = new Pen(tailBrush, Variables.CometTailWidth))
 								{
 									e.Graphics.DrawLine(p, Convert.ToInt32(x), Convert.ToInt32(y), CometTailEndPointX, CometTailEndPointY);
 								}

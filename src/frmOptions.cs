@@ -88,7 +88,7 @@ namespace Ultra_Starfield
             try
             {
                 TrackBarStars.Value = SetLogarithmicSlider(Form1.Variables.StarCount, 300, 30000);
-                labelStars.Text = Convert.ToInt32(Form1.Variables.StarCount).ToString();
+                labelStars.Text = Form1.Variables.StarCount.ToString();
 
                 TrackBarVelocity.Value = SetLogarithmicSlider(Form1.Variables.SpeedFactor, 0.05, 30);
                 // Labels show position + 1, so they read 1..11 rather than the underlying value.
@@ -507,9 +507,8 @@ namespace Ultra_Starfield
                     Form1.Variables.PictureBoxBackgroundColorR = 0;
                     Form1.Variables.PictureBoxBackgroundColorG = 0;
                     Form1.Variables.PictureBoxBackgroundColorB = 0;
-                    // Alpha 255 keeps the background fully opaque. The stored colour parts are
-                    // converted to int for Color.FromArgb.
-                    PictureBoxFromForm1.BackColor = Color.FromArgb(255, Convert.ToInt32(Form1.Variables.PictureBoxBackgroundColorR), Convert.ToInt32(Form1.Variables.PictureBoxBackgroundColorG), Convert.ToInt32(Form1.Variables.PictureBoxBackgroundColorB));
+                    // Alpha 255 keeps the background fully opaque.
+                    PictureBoxFromForm1.BackColor = Color.FromArgb(255, Form1.Variables.PictureBoxBackgroundColorR, Form1.Variables.PictureBoxBackgroundColorG, Form1.Variables.PictureBoxBackgroundColorB);
 
                     // SetButtons runs before SetSliders so the mode flags are final before
                     // SetSliders decides whether the tail sliders are enabled.
@@ -548,7 +547,7 @@ namespace Ultra_Starfield
                     Form1.Variables.PictureBoxBackgroundColorR = 0;
                     Form1.Variables.PictureBoxBackgroundColorG = 0;
                     Form1.Variables.PictureBoxBackgroundColorB = 0;
-                    PictureBoxFromForm1.BackColor = Color.FromArgb(255, Convert.ToInt32(Form1.Variables.PictureBoxBackgroundColorR), Convert.ToInt32(Form1.Variables.PictureBoxBackgroundColorG), Convert.ToInt32(Form1.Variables.PictureBoxBackgroundColorB));
+                    PictureBoxFromForm1.BackColor = Color.FromArgb(255, Form1.Variables.PictureBoxBackgroundColorR, Form1.Variables.PictureBoxBackgroundColorG, Form1.Variables.PictureBoxBackgroundColorB);
 
                     SetButtons();
                     SetSliders();
@@ -587,7 +586,7 @@ namespace Ultra_Starfield
                     Form1.Variables.PictureBoxBackgroundColorR = 0;
                     Form1.Variables.PictureBoxBackgroundColorG = 0;
                     Form1.Variables.PictureBoxBackgroundColorB = 0;
-                    PictureBoxFromForm1.BackColor = Color.FromArgb(255, Convert.ToInt32(Form1.Variables.PictureBoxBackgroundColorR), Convert.ToInt32(Form1.Variables.PictureBoxBackgroundColorG), Convert.ToInt32(Form1.Variables.PictureBoxBackgroundColorB));
+                    PictureBoxFromForm1.BackColor = Color.FromArgb(255, Form1.Variables.PictureBoxBackgroundColorR, Form1.Variables.PictureBoxBackgroundColorG, Form1.Variables.PictureBoxBackgroundColorB);
 
                     SetButtons();
                     SetSliders();
@@ -628,7 +627,7 @@ namespace Ultra_Starfield
                     Form1.Variables.PictureBoxBackgroundColorR = 0;
                     Form1.Variables.PictureBoxBackgroundColorG = 0;
                     Form1.Variables.PictureBoxBackgroundColorB = 0;
-                    PictureBoxFromForm1.BackColor = Color.FromArgb(255, Convert.ToInt32(Form1.Variables.PictureBoxBackgroundColorR), Convert.ToInt32(Form1.Variables.PictureBoxBackgroundColorG), Convert.ToInt32(Form1.Variables.PictureBoxBackgroundColorB));
+                    PictureBoxFromForm1.BackColor = Color.FromArgb(255, Form1.Variables.PictureBoxBackgroundColorR, Form1.Variables.PictureBoxBackgroundColorG, Form1.Variables.PictureBoxBackgroundColorB);
 
                     SetButtons();
                     SetSliders();
@@ -740,7 +739,7 @@ namespace Ultra_Starfield
             {
                 // Position 0..10 maps to 0.1..1 on a log scale; position 5 gives about 0.316.
                 Form1.Variables.CometTailLength = ScaleLogarithmicSlider(TrackBarCometTailLength.Value, 0.1, 1);
-                labelCometTailLength.Text = Convert.ToInt32(TrackBarCometTailLength.Value + 1).ToString();
+                labelCometTailLength.Text = (TrackBarCometTailLength.Value + 1).ToString();
             }
 
             catch (Exception Ex)
@@ -807,7 +806,7 @@ namespace Ultra_Starfield
                     Form1.Variables.PictureBoxBackgroundColorB = MyDialog.Color.B;
                     // The stored bytes are read back into an opaque colour, so the display uses
                     // exactly what gets saved.
-                    PictureBoxFromForm1.BackColor = Color.FromArgb(255, Convert.ToInt32(Form1.Variables.PictureBoxBackgroundColorR), Convert.ToInt32(Form1.Variables.PictureBoxBackgroundColorG), Convert.ToInt32(Form1.Variables.PictureBoxBackgroundColorB));
+                    PictureBoxFromForm1.BackColor = Color.FromArgb(255, Form1.Variables.PictureBoxBackgroundColorR, Form1.Variables.PictureBoxBackgroundColorG, Form1.Variables.PictureBoxBackgroundColorB);
                 }
             }
 
