@@ -115,8 +115,7 @@ namespace Ultra_Starfield
                 // 4 − 1 = 7. Integer division drops any remainder below 10 ms. An interval above
                 // 110 gives a negative position, which throws, and the catch then skips the rest
                 // of this method.
-                int Temp = Form1.Variables.TimerInterval/10;
-                TrackBarMasterClockFrequency.Value = 12 - Temp - 1;
+                TrackBarMasterClockFrequency.Value = 12 - Form1.Variables.TimerInterval / 10 - 1;
                 LabelMasterClockFrequency.Text = Form1.Variables.TimerInterval.ToString() + " ms";
 
                 // The tail sliders are usable only while comet tails are drawn, whether through
@@ -766,10 +765,9 @@ namespace Ultra_Starfield
         {
             try
             {
-                int Temp = TrackBarMasterClockFrequency.Value + 1;
                 // Slider 0..10 maps to 110..10 ms. For example, position 7 gives (12 − 8) × 10 =
                 // 40 ms, the designer's initial label.
-                Form1.Variables.TimerInterval = (12 - Temp)*10;
+                Form1.Variables.TimerInterval = (12 - (TrackBarMasterClockFrequency.Value + 1)) * 10;
                 // The timer is stopped, given the new Interval, and started again so the next tick
                 // follows the new period.
                 TimerFromForm1.Stop();
@@ -788,8 +786,7 @@ namespace Ultra_Starfield
         {            
             // The About window is non-modal and TopMost, so it stays visible above the display and
             // the options can still be used.
-            var AboutMenu = new FormAbout {TopMost = true};
-            AboutMenu.Show();
+            new FormAbout { TopMost = true }.Show();
         }
 
         public void ButtonSetBackgroundColor_Click(object sender, EventArgs e)
@@ -910,9 +907,7 @@ namespace Ultra_Starfield
         private void ButtonHelp_Click(object sender, EventArgs e)
         {
             // Like About, the Help window is non-modal and stays on top.
-            var HelpMenu = new FormHelp {TopMost = true};
-
-            HelpMenu.Show();
+            new FormHelp { TopMost = true }.Show();
         }
 
         private void ButtonSilenceErrors_Click(object sender, EventArgs e)
